@@ -881,7 +881,6 @@ namespace brivovo
                         // The LED-off command goes out before the port is closed. writeToSerial
                         // swallows errors, so a failure here does not stop the close.
                         writeToSerial("SET LEJ LED OFF");
-                        classComPort.sp.DiscardOutBuffer();
                         classComPort.sp.DiscardInBuffer();
                         classComPort.sp.Close();
                         classComPort.sp.Dispose();
