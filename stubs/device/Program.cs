@@ -2,7 +2,8 @@
 // output, one command a line, and keeps the state that the commands set. Run it on a
 // pseudo-terminal with socat. Usage:
 //   device.exe IDENT [--not-installed CH] [--min-brightness CH N] [--current-fail CH] [--temp-fail CH]
-// IDENT is the whole answer to GET LEJ MODEL; CH is CHA or CHB.
+// IDENT is the whole answer to GET LEJ MODEL; CH is CHA or CHB. A channel with a current or
+// temperature fault reports it while it is lit.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -78,8 +79,10 @@ namespace device
             if (answer != null) return new[] { answer };
             if (rest == "HEALTH STATES")
             {
-                var current = Channels.Values.Where(c => c.Installed && c.CurrentFail).Select(c => "ANS LED CURRENT CHANNEL " + c.Letter + " FAIL").DefaultIfEmpty("ANS LED CURRENTS OK");
-                var temps = Channels.Values.Where(c => c.Installed && c.TempFail).Select(c => "ANS LED TEMP CHANNEL " + c.Letter + " FAIL").DefaultIfEmpty("ANS LED TEMPS OK");
+                // A faulty channel fails only while it draws current.
+                var lit = Channels.Values.Where(c => c.Installed && c.Current(masterOn) > 0).ToList();
+                var current = lit.Where(c => c.CurrentFail).Select(c => "ANS LED CURRENT CHANNEL " + c.Letter + " FAIL").DefaultIfEmpty("ANS LED CURRENTS OK");
+                var temps = lit.Where(c => c.TempFail).Select(c => "ANS LED TEMP CHANNEL " + c.Letter + " FAIL").DefaultIfEmpty("ANS LED TEMPS OK");
                 return new[] { "ANS SYSTEM VOLTAGE OK" }.Concat(current).Concat(temps);
             }
             return new string[0];
