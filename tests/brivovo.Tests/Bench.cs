@@ -77,7 +77,7 @@ namespace brivovo.Tests
         public void CloseWindow()
         {
             Window.Invoke((Action)Window.Close);
-            ui.Join();
+            Assert.True(ui.Join(30000), "the window did not close");
             Window = null;
         }
 
@@ -160,6 +160,8 @@ namespace brivovo.Tests
             WaitFor(() => (box = Read(() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form != Window))) != null, () => "a message box");
             var texts = box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(field => field.GetValue(box)).OfType<string>().ToList();
             box.Invoke((Action)(() => box.Controls.OfType<Button>().First().PerformClick()));
+            // The box disables the window until it has closed; a disabled window ignores Close.
+            WaitFor(() => Read(() => Window.Enabled), () => "the message box to close");
             return texts;
         }
 

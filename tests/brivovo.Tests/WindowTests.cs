@@ -175,25 +175,28 @@ namespace brivovo.Tests
             Assert.False(bench.Enabled("groupBox_timings"));
         }
 
+        /// <summary>
+        /// Sends a length in µs, ms and s, and waits for each to be reported.
+        /// </summary>
+        void Send(string[] unitButtons, string label, string length)
+        {
+            string[] units = { "µs", "ms", "s" };
+            for (int i = 0; i < units.Length; i++)
+            {
+                bench.Click(unitButtons[i]);
+                bench.WaitText(label, length + " " + units[i]);
+            }
+        }
+
         [Fact]
         public void Pulse_and_delay_lengths_are_sent_in_their_units_with_a_pulse_of_at_least_5_us()
         {
             bench.Click("button_pulse");
             Bench.WaitFor(() => bench.Enabled("groupBox_timings"), () => "the timings to be enabled");
             bench.Do("numericUpDown_pulselength", numeric => ((NumericUpDown)numeric).Value = 2);
-            bench.Click("button__pulse_us");
-            bench.WaitText("label_value_pulse", "5 µs");
-            bench.Click("button_pulse_ms");
-            bench.WaitText("label_value_pulse", "5 ms");
-            bench.Click("button_pulse_s");
-            bench.WaitText("label_value_pulse", "5 s");
+            Send(new[] { "button__pulse_us", "button_pulse_ms", "button_pulse_s" }, "label_value_pulse", "5");
             bench.Do("numericUpDown_delaylength", numeric => ((NumericUpDown)numeric).Value = 3);
-            bench.Click("button_delay_us");
-            bench.WaitText("label_value_delay", "3 µs");
-            bench.Click("button_delay_ms");
-            bench.WaitText("label_value_delay", "3 ms");
-            bench.Click("button_delay_s");
-            bench.WaitText("label_value_delay", "3 s");
+            Send(new[] { "button_delay_us", "button_delay_ms", "button_delay_s" }, "label_value_delay", "3");
         }
 
         [Fact]
