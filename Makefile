@@ -15,7 +15,7 @@ build: $(preload)
 	dotnet build brivovo.slnx -c Release
 
 test: build
-	LD_PRELOAD=$(preload) xvfb-run -a mono $(packages)xunit.runner.console/2.9.3/tools/net472/xunit.console.exe \
+	LD_PRELOAD=$(preload) timeout -k 10 900 xvfb-run -a mono $(packages)xunit.runner.console/2.9.3/tools/net472/xunit.console.exe \
 		tests/brivovo.Tests/$(out)/brivovo.Tests.dll -noappdomain
 
 start: build

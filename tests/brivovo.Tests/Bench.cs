@@ -68,6 +68,8 @@ namespace brivovo.Tests
                 Window.Shown += (sender, e) => shown.Set();
                 Application.Run(Window);
             });
+            // A window left open must not keep the test run from ending.
+            ui.IsBackground = true;
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
             Assert.True(shown.Wait(30000), "the window did not open");
@@ -90,8 +92,14 @@ namespace brivovo.Tests
 
         public void Dispose()
         {
-            if (Window != null) CloseWindow();
-            if (socat != null && !socat.HasExited) StopDevice();
+            try
+            {
+                if (Window != null) CloseWindow();
+            }
+            finally
+            {
+                if (socat != null && !socat.HasExited) StopDevice();
+            }
         }
 
         public T Read<T>(Func<T> read)
@@ -157,11 +165,12 @@ namespace brivovo.Tests
         public List<string> AnswerMessageBox()
         {
             Form box = null;
-            WaitFor(() => (box = Read(() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form != Window))) != null, () => "a message box");
+            // A click before the box is shown and has disabled the window would be lost.
+            WaitFor(() => (box = Read(() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form != Window && form.Visible && !Window.Enabled))) != null, () => "a message box");
             var texts = box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(field => field.GetValue(box)).OfType<string>().ToList();
             box.Invoke((Action)(() => box.Controls.OfType<Button>().First().PerformClick()));
             // The box disables the window until it has closed; a disabled window ignores Close.
-            WaitFor(() => Read(() => Window.Enabled), () => "the message box to close");
+            WaitFor(() => Read(() => Window.Enabled && Application.OpenForms.Count == 1), () => "the message box to close");
             return texts;
         }
 

@@ -143,8 +143,13 @@ namespace brivovo.Tests
             {
                 string label = "label_value_brightness_" + ch;
                 string field = "numericUpDown_brightness_" + ch;
-                bench.Do("trackBar_brightness_" + ch, slider => ((TrackBar)slider).Value = 30);
-                bench.Raise("trackBar_brightness_" + ch, "OnScroll", EventArgs.Empty);
+                // Moves the slider and raises Scroll in one go, as a drag does, so that no polled
+                // answer moves it back in between.
+                bench.Do("trackBar_brightness_" + ch, slider =>
+                {
+                    ((TrackBar)slider).Value = 30;
+                    bench.Raise(slider.Name, "OnScroll", EventArgs.Empty);
+                });
                 bench.WaitText(label, "30 %");
                 bench.Do(field, numeric => ((NumericUpDown)numeric).Value = 40);
                 bench.Click("button_set_brightness_" + ch);
