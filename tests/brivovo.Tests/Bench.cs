@@ -79,7 +79,10 @@ namespace brivovo.Tests
         public void CloseWindow()
         {
             Window.Invoke((Action)Window.Close);
-            Assert.True(ui.Join(30000), "the window did not close");
+            // Closing disposes the window. Now and then mono's message loop goes on after that,
+            // which the thread, a background one, is left to.
+            WaitFor(() => Window.IsDisposed, () => "the window to close");
+            ui.Join(5000);
             Window = null;
         }
 
