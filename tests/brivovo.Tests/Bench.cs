@@ -45,7 +45,8 @@ namespace brivovo.Tests
         public Bench StartDevice(string options = "")
         {
             string command = string.Join(" ", new[] { "mono", Path.Combine(here, "device.exe"), Ident().Replace(" ", @"\\\\ "), options }.Where(word => word != ""));
-            socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=" + Link + ",raw,echo=0 \"EXEC:" + command + "\"") { UseShellExecute = false });
+            // Its output goes to this run, not to the run's caller, which a stray socat would hold.
+            socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=" + Link + ",raw,echo=0 \"EXEC:" + command + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
             WaitFor(() => File.Exists(Link), () => "the device link");
             // Gives mono time to start the stand-in behind the link.
             Thread.Sleep(1000);
