@@ -79,7 +79,7 @@ namespace serialport
                             if (sp.BytesToRead > 0)
                             {
                                 // ReadLine waits up to the configured timeout for the line ending;
-                                // a timeout throws and skips to the next port.
+                                // a timeout throws and skips to the next speed.
                                 String tmpInCmd = sp.ReadLine().Replace(param.terminationSign, "");
                                 if (tmpInCmd == param.recIdentCommand)
                                 {
@@ -99,7 +99,9 @@ namespace serialport
                 }
                 catch (Exception e)
                 {
-
+                    // Closes the port so that the next speed can open it.
+                    closeComPort(this.sp, comPortsList[comPortPos]);
+                    actBaudratePos++;
                 }
             }
             // An empty name and zero speed mean no port answered at any speed, including when no
