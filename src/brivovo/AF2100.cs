@@ -494,7 +494,7 @@ namespace brivovo
                         // label is still updated.
                         if (numericUpDown_brightness_ScrollBeingChanged_CHA == false)
                         {
-                            numericUpDown_brightness_cha.Value = Convert.ToInt32(received_string);
+                            numericUpDown_brightness_cha.Value = Math.Max(numericUpDown_brightness_cha.Minimum, Convert.ToInt32(received_string));
                         }
 
                         // At or below the device minimum the label reads "LOW" and the slider
@@ -537,7 +537,7 @@ namespace brivovo
 
                         if (numericUpDown_brightness_ScrollBeingChanged_CHB == false)
                         {
-                            numericUpDown_brightness_chb.Value = Convert.ToInt32(received_string);
+                            numericUpDown_brightness_chb.Value = Math.Max(numericUpDown_brightness_chb.Minimum, Convert.ToInt32(received_string));
                         }
 
 
