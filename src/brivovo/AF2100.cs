@@ -183,33 +183,38 @@ namespace brivovo
         /// </summary>
         void sp_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-            try
+            // Handlers can run at once on several pool threads; one at a time reads the port and
+            // drains received_commands.
+            lock (received_commands)
             {
-                if (classComPort.sp.IsOpen)
+                try
                 {
-                    while (classComPort.sp.BytesToRead > 0)
+                    if (classComPort.sp.IsOpen)
                     {
-                        // ReadLine waits for a complete line. A partial line at the end of the
-                        // buffer holds this thread until the rest arrives or the read throws, and
-                        // any exception ends the loop silently.
-                        string _received_command = classComPort.sp.ReadLine();
-
-                        if (_received_command != "")
+                        while (classComPort.sp.BytesToRead > 0)
                         {
-                            // Removes the "\r" termination sign wherever it appears, so the
-                            // decoder's Contains and equality checks see bare text.
-                            _received_command = _received_command.Replace(classComPortParams.terminationSign, string.Empty);
-                            received_commands.Add(_received_command);
+                            // ReadLine waits for a complete line. A partial line at the end of the
+                            // buffer holds this thread until the rest arrives or the read throws, and
+                            // any exception ends the loop silently.
+                            string _received_command = classComPort.sp.ReadLine();
+
+                            if (_received_command != "")
+                            {
+                                // Removes the "\r" termination sign wherever it appears, so the
+                                // decoder's Contains and equality checks see bare text.
+                                _received_command = _received_command.Replace(classComPortParams.terminationSign, string.Empty);
+                                received_commands.Add(_received_command);
+                            }
                         }
                     }
                 }
+                catch
+                {
+                }
+                // This runs even after a read failure, so lines queued before the failure are still
+                // decoded.
+                decodeSerialPortData();
             }
-            catch
-            {
-            }
-            // This runs even after a read failure, so lines queued before the failure are still
-            // decoded.
-            decodeSerialPortData();
         }
 
         /// <summary>
