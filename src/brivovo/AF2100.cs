@@ -496,10 +496,13 @@ namespace brivovo
 
                         // While the user is changing the numeric field or dragging the slider, the
                         // matching flag keeps the polled value from overwriting that control. The
-                        // label is still updated.
+                        // label is still updated. A polled value is not sent back: ValueChanged is
+                        // detached while it is set.
                         if (numericUpDown_brightness_ScrollBeingChanged_CHA == false)
                         {
+                            numericUpDown_brightness_cha.ValueChanged -= numericUpDown_brightness_cha_ValueChanged;
                             numericUpDown_brightness_cha.Value = Math.Max(numericUpDown_brightness_cha.Minimum, Convert.ToInt32(received_string));
+                            numericUpDown_brightness_cha.ValueChanged += numericUpDown_brightness_cha_ValueChanged;
                         }
 
                         // At or below the device minimum the label reads "LOW" and the slider
@@ -542,7 +545,9 @@ namespace brivovo
 
                         if (numericUpDown_brightness_ScrollBeingChanged_CHB == false)
                         {
+                            numericUpDown_brightness_chb.ValueChanged -= numericUpDown_brightness_chb_ValueChanged;
                             numericUpDown_brightness_chb.Value = Math.Max(numericUpDown_brightness_chb.Minimum, Convert.ToInt32(received_string));
+                            numericUpDown_brightness_chb.ValueChanged += numericUpDown_brightness_chb_ValueChanged;
                         }
 
 
@@ -793,9 +798,11 @@ namespace brivovo
                         received_string = received_string.Replace(" PERCENT", string.Empty);
 
                         // Raising Minimum above the current Value also moves Value up to it, since
-                        // NumericUpDown keeps Value inside its range.
+                        // NumericUpDown keeps Value inside its range; that is not sent back either.
                         abs_min_brightness_cha = Convert.ToInt32(received_string);
+                        numericUpDown_brightness_cha.ValueChanged -= numericUpDown_brightness_cha_ValueChanged;
                         numericUpDown_brightness_cha.Minimum = abs_min_brightness_cha;
+                        numericUpDown_brightness_cha.ValueChanged += numericUpDown_brightness_cha_ValueChanged;
 
                     }));
 
@@ -810,7 +817,9 @@ namespace brivovo
                         received_string = received_string.Replace(" PERCENT", string.Empty);
 
                         abs_min_brightness_chb = Convert.ToInt32(received_string);
+                        numericUpDown_brightness_chb.ValueChanged -= numericUpDown_brightness_chb_ValueChanged;
                         numericUpDown_brightness_chb.Minimum = abs_min_brightness_chb;
+                        numericUpDown_brightness_chb.ValueChanged += numericUpDown_brightness_chb_ValueChanged;
 
                     }));
 
@@ -1269,7 +1278,7 @@ namespace brivovo
         }
 
         /// <summary>
-        /// Any change of Value, by the user or by code, sends the brightness and moves the slider.
+        /// Any change of Value but a polled one sends the brightness and moves the slider.
         /// The flag keeps polled answers from overwriting the field until MouseUp on it.
         /// </summary>
         private void numericUpDown_brightness_cha_ValueChanged(object sender, EventArgs e)
