@@ -950,15 +950,18 @@ namespace brivovo
             {
                 // After the last entry, one call only resets cmd_ptr to 0 and sends nothing. A
                 // round of 16 commands therefore takes 17 ticks, about 510 ms at the nominal 30 ms
-                // interval. Any exception is dropped here.
-                if (update_gui_commands.cmd_ptr < update_gui_commands.commands_to_send.Length)
+                // interval. Any exception is dropped here. Poll threads that overlap take turns.
+                lock (update_gui_commands)
                 {
-                    writeToSerial(update_gui_commands.commands_to_send[update_gui_commands.cmd_ptr]);
-                    update_gui_commands.cmd_ptr = update_gui_commands.cmd_ptr + 1;
-                }
-                else if (update_gui_commands.cmd_ptr >= (update_gui_commands.commands_to_send.Length))
-                {
-                    update_gui_commands.cmd_ptr = 0;
+                    if (update_gui_commands.cmd_ptr < update_gui_commands.commands_to_send.Length)
+                    {
+                        writeToSerial(update_gui_commands.commands_to_send[update_gui_commands.cmd_ptr]);
+                        update_gui_commands.cmd_ptr = update_gui_commands.cmd_ptr + 1;
+                    }
+                    else if (update_gui_commands.cmd_ptr >= (update_gui_commands.commands_to_send.Length))
+                    {
+                        update_gui_commands.cmd_ptr = 0;
+                    }
                 }
             }
             catch (Exception)
