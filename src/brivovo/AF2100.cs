@@ -1240,7 +1240,7 @@ namespace brivovo
         /// </summary>
         private void button_numericUpDown_brightness_low_cha_Click(object sender, EventArgs e)
         {
-            trackBar_brightness_cha.Value = 0;
+            trackBar_brightness_cha.Value = abs_min_brightness_cha;
             writeToSerial("SET LEJ LED BRIGHTNESS CHA " + abs_min_brightness_cha.ToString());
             numericUpDown_brightness_cha.Value = abs_min_brightness_cha;
         }
@@ -1261,7 +1261,7 @@ namespace brivovo
 
         private void button_button_numericUpDown_brightness_low_chb_Click(object sender, EventArgs e)
         {
-            trackBar_brightness_chb.Value = 0;
+            trackBar_brightness_chb.Value = abs_min_brightness_chb;
             writeToSerial("SET LEJ LED BRIGHTNESS CHB " + abs_min_brightness_chb.ToString());
             numericUpDown_brightness_chb.Value = abs_min_brightness_chb;
         }
