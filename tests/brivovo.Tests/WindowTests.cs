@@ -279,6 +279,16 @@ namespace brivovo.Tests
         }
 
         [Fact]
+        public void A_brightness_reported_below_the_minimum_shows_LOW_with_the_field_at_the_minimum()
+        {
+            using (var bench = new Bench().StartDevice("--min-brightness CHA 60").OpenWindow().Connect())
+            {
+                bench.WaitText("label_value_brightness_cha", "LOW");
+                Assert.Equal(60, bench.Read(() => ((NumericUpDown)bench.Find("numericUpDown_brightness_cha")).Value));
+            }
+        }
+
+        [Fact]
         public void A_failing_channel_turns_red_while_the_other_stays_green()
         {
             using (var bench = new Bench().StartDevice("--current-fail CHA --temp-fail CHB").OpenWindow().Connect())
