@@ -249,7 +249,7 @@ namespace brivovo
             this.button_brightness_medium_chb.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
             this.button_brightness_medium_chb.Name = "button_brightness_medium_chb";
             this.button_brightness_medium_chb.UseVisualStyleBackColor = false;
-            this.button_brightness_medium_chb.Click += new System.EventHandler(this.button_button_numericUpDown_brightness_med_chb_Click);
+            this.button_brightness_medium_chb.Click += new System.EventHandler(this.button_numericUpDown_brightness_med_chb_Click);
             // 
             // button_brightness_high_chb
             // 
@@ -258,7 +258,7 @@ namespace brivovo
             this.button_brightness_high_chb.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
             this.button_brightness_high_chb.Name = "button_brightness_high_chb";
             this.button_brightness_high_chb.UseVisualStyleBackColor = false;
-            this.button_brightness_high_chb.Click += new System.EventHandler(this.button_button_numericUpDown_brightness_high_chb_Click);
+            this.button_brightness_high_chb.Click += new System.EventHandler(this.button_numericUpDown_brightness_high_chb_Click);
             // 
             // button_brightness_low_chb
             // 
@@ -267,7 +267,7 @@ namespace brivovo
             this.button_brightness_low_chb.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
             this.button_brightness_low_chb.Name = "button_brightness_low_chb";
             this.button_brightness_low_chb.UseVisualStyleBackColor = false;
-            this.button_brightness_low_chb.Click += new System.EventHandler(this.button_button_numericUpDown_brightness_low_chb_Click);
+            this.button_brightness_low_chb.Click += new System.EventHandler(this.button_numericUpDown_brightness_low_chb_Click);
             // 
             // button_brightness_medium_cha
             // 

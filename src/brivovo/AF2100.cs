@@ -1259,21 +1259,21 @@ namespace brivovo
             numericUpDown_brightness_cha.Value = 100;
         }
 
-        private void button_button_numericUpDown_brightness_low_chb_Click(object sender, EventArgs e)
+        private void button_numericUpDown_brightness_low_chb_Click(object sender, EventArgs e)
         {
             trackBar_brightness_chb.Value = abs_min_brightness_chb;
             writeToSerial("SET LEJ LED BRIGHTNESS CHB " + abs_min_brightness_chb.ToString());
             numericUpDown_brightness_chb.Value = abs_min_brightness_chb;
         }
 
-        private void button_button_numericUpDown_brightness_med_chb_Click(object sender, EventArgs e)
+        private void button_numericUpDown_brightness_med_chb_Click(object sender, EventArgs e)
         {
             trackBar_brightness_chb.Value = 50;
             writeToSerial("SET LEJ LED BRIGHTNESS CHB 50");
             numericUpDown_brightness_chb.Value = 50;
         }
 
-        private void button_button_numericUpDown_brightness_high_chb_Click(object sender, EventArgs e)
+        private void button_numericUpDown_brightness_high_chb_Click(object sender, EventArgs e)
         {
             trackBar_brightness_chb.Value = 100;
             writeToSerial("SET LEJ LED BRIGHTNESS CHB 100");
