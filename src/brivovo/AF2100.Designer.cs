@@ -133,7 +133,7 @@ namespace brivovo
             this.button_delay_us = new System.Windows.Forms.Button();
             this.button_pulse_ms = new System.Windows.Forms.Button();
             this.button_pulse_s = new System.Windows.Forms.Button();
-            this.button__pulse_us = new System.Windows.Forms.Button();
+            this.button_pulse_us = new System.Windows.Forms.Button();
             this.groupBox_timings = new System.Windows.Forms.GroupBox();
             this.label_lock_unlock = new System.Windows.Forms.Label();
             this.button_ctrlpod_lock_unlock = new System.Windows.Forms.Button();
@@ -1063,14 +1063,14 @@ namespace brivovo
             this.button_pulse_s.UseVisualStyleBackColor = false;
             this.button_pulse_s.Click += new System.EventHandler(this.button_pulse_s_Click);
             // 
-            // button__pulse_us
+            // button_pulse_us
             // 
-            this.button__pulse_us.BackColor = System.Drawing.Color.FromArgb(0, 78, 73);
-            resources.ApplyResources(this.button__pulse_us, "button__pulse_us");
-            this.button__pulse_us.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.button__pulse_us.Name = "button__pulse_us";
-            this.button__pulse_us.UseVisualStyleBackColor = false;
-            this.button__pulse_us.Click += new System.EventHandler(this.button_pulse_us_Click);
+            this.button_pulse_us.BackColor = System.Drawing.Color.FromArgb(0, 78, 73);
+            resources.ApplyResources(this.button_pulse_us, "button_pulse_us");
+            this.button_pulse_us.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.button_pulse_us.Name = "button_pulse_us";
+            this.button_pulse_us.UseVisualStyleBackColor = false;
+            this.button_pulse_us.Click += new System.EventHandler(this.button_pulse_us_Click);
             // 
             // groupBox_timings
             // 
@@ -1085,7 +1085,7 @@ namespace brivovo
             this.groupBox_timings.Controls.Add(this.panel_delaylength_caption);
             this.groupBox_timings.Controls.Add(this.button_pulse_s);
             this.groupBox_timings.Controls.Add(this.panel_pulselength_value);
-            this.groupBox_timings.Controls.Add(this.button__pulse_us);
+            this.groupBox_timings.Controls.Add(this.button_pulse_us);
             this.groupBox_timings.Controls.Add(this.panel_delaylength_factor);
             resources.ApplyResources(this.groupBox_timings, "groupBox_timings");
             this.groupBox_timings.Name = "groupBox_timings";
@@ -1318,7 +1318,7 @@ namespace brivovo
         private System.Windows.Forms.Button button_pulse;
         private System.Windows.Forms.Button button_pulse_ms;
         private System.Windows.Forms.Button button_pulse_s;
-        private System.Windows.Forms.Button button__pulse_us;
+        private System.Windows.Forms.Button button_pulse_us;
         private System.Windows.Forms.Button button_delay_ms;
         private System.Windows.Forms.Button button_delay_s;
         private System.Windows.Forms.Button button_delay_us;

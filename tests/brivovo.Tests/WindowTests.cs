@@ -199,7 +199,7 @@ namespace brivovo.Tests
             bench.Click("button_pulse");
             Bench.WaitFor(() => bench.Enabled("groupBox_timings"), () => "the timings to be enabled");
             bench.Do("numericUpDown_pulselength", numeric => ((NumericUpDown)numeric).Value = 2);
-            Send(new[] { "button__pulse_us", "button_pulse_ms", "button_pulse_s" }, "label_value_pulse", "5");
+            Send(new[] { "button_pulse_us", "button_pulse_ms", "button_pulse_s" }, "label_value_pulse", "5");
             bench.Do("numericUpDown_delaylength", numeric => ((NumericUpDown)numeric).Value = 3);
             Send(new[] { "button_delay_us", "button_delay_ms", "button_delay_s" }, "label_value_delay", "3");
         }
