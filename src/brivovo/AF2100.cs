@@ -106,7 +106,6 @@ namespace brivovo
             //if port found
             if (serialPortFound == true)
             {
-                ThreadStart _thread_start = new ThreadStart(sendGUIupdateCommands);
                 thread = new System.Threading.Thread(sendGUIupdateCommands);
                 // Sends the first poll command right away instead of waiting for the first
                 // timer_updateGUI tick.
@@ -170,9 +169,7 @@ namespace brivovo
                     // Close runs on its own thread. Called on the UI thread, SerialPort.Close can
                     // wait on a DataReceived handler that is itself waiting in Invoke for the UI
                     // thread.
-                    ThreadStart _ts = new ThreadStart(closeSerialPort);
-                    System.Threading.Thread _thread = new System.Threading.Thread(_ts);
-                    _thread.Start();
+                    new System.Threading.Thread(closeSerialPort).Start();
                     break;
             }
         }
@@ -936,7 +933,6 @@ namespace brivovo
         /// </summary>
         public void sendGUIupdateCommands_Tick(object sender, EventArgs e)
         {
-            ThreadStart _thread_start = new ThreadStart(sendGUIupdateCommands);
             thread = new System.Threading.Thread(sendGUIupdateCommands);
             thread.Start();
         }
@@ -996,9 +992,7 @@ namespace brivovo
                 // MessageBox pumps messages, so the queued disconnectFromDevice changes, including
                 // stopping both timers, run while the box is open.
                 disconnectFromDevice();
-                ThreadStart _ts = new ThreadStart(closeSerialPort);
-                System.Threading.Thread _thread = new System.Threading.Thread(_ts);
-                _thread.Start();
+                new System.Threading.Thread(closeSerialPort).Start();
 
                 MessageBox.Show("Connection lost.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -1132,9 +1126,7 @@ namespace brivovo
         /// </summary>
         private void LUXYR_LED_PICO_FormClosing(object sender, FormClosingEventArgs e)
         {
-            ThreadStart _ts = new ThreadStart(closeSerialPort);
-            System.Threading.Thread _thread = new System.Threading.Thread(_ts);
-            _thread.Start();
+            new System.Threading.Thread(closeSerialPort).Start();
         }
 
         private void label_website_Click(object sender, EventArgs e)
