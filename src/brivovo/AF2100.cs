@@ -96,12 +96,7 @@ namespace brivovo
 
             int numberofCOMPorts = classComPort.collectAvailableComPorts(classComPort.sp);
 
-            (bool serialPortFound, string s, int i) results = (false, "", 0);
-            results = classComPort.searchDevice(classComPort.comPortsList, numberofCOMPorts);
-
-            Boolean serialPortFound = results.serialPortFound;
-            String comPortString = results.s;
-            Int32 comPortInt = results.i;
+            var (serialPortFound, _, _) = classComPort.searchDevice(classComPort.comPortsList, numberofCOMPorts);
 
             //if port found
             if (serialPortFound == true)
